@@ -1,0 +1,160 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace BrideLin
+{
+    class Ann
+    {
+        public Texture2D sprite;
+        public float skeletontimer;
+        public float timer;
+        public float timer2;
+        public float timer3;
+        public float hittimer;
+        public float interval;
+        public float intervalthrowing;
+        public float dragtimer;
+        public int curframe;
+        public int x, y;
+        public Rectangle sourceRect;
+        public Rectangle destRect;
+        public Vector2 center;
+        public bool facing;
+        public bool resting;
+        public bool reading;
+        public bool awake;
+        public int row;
+        public int dir;
+        public int lastdir;
+        public bool contact;
+        public bool punchhit;
+        public bool punchcontact;
+        public bool hitface;
+        public bool thrownlimit;
+        public bool initthrow;
+        public bool stopanimation;
+        public bool skeleton;
+        public bool throwdelay;
+        public int health;
+        public int tangerineammo;
+        public int currentladderX;
+        public int beforeladder;
+        public int beforejump;
+        public int beforedig;
+        public bool jumping;
+        public int digdir;
+        public bool digging;
+        public float digtimer;
+        public int jumpdir;
+        public int orangejumpadjustment;
+        public int currentdigpit;
+        public bool falling;
+        public bool climbing;
+        public bool upladder;
+        public bool downladder;
+        public bool oktohit;
+        public bool cabinethit;
+        public int nextdir;
+        public bool package;
+        public int packagenumber;
+        public bool stage1;
+        public bool stage2;
+        public bool stage3;
+        public int cabinetadjustX;
+        public bool noL;
+        public bool noR;
+        public int damage;
+        public int speed;
+        public bool kickedright;
+        public bool kickedleft;
+        public float misctimer;
+        public int helmet;
+        public bool annoff;
+        public int annoffcounter;
+        public bool goup;
+        public bool goright;
+        public bool goleft;
+        public bool godown;
+        public int fedora;
+        public int shinguards;
+        public int shield;
+        public int tips;
+        public int trainers;
+        public stationaryobject ammochart1;
+        public stationaryobject ammochart2;
+        public stationaryobject healthchart1;
+        public stationaryobject healthchart2;
+        public bool squatting;
+        public int shieldon;
+        public int Hermanjumpadjustment;
+        public int squattingadjustment;
+        public int shieldthislevel;
+        public int packagestaken;
+        public int shieldvalue;
+        public bool nojump;
+        public bool throwing;
+        public bool orangethrow;
+        public int alternate;
+        public bool threeintheair;
+        public bool tangerinedir;
+        public bool fuckit;
+        public int twoper;
+        public bool resetrow;
+        public bool deadmove;
+        public int firstenemy;
+        public stationaryobject pwn;
+        public float combotimer;
+        public float deathtimer;
+        public bool kickcombo;
+        public bool jumphelp;
+        public bool sunglasses;
+        public bool skipdamage;
+        public int kickpain;
+        public int throwpain;
+        public bool yespotato;
+        public float potatotimer;
+        public bool fastball;
+        public float fastballtimer;
+        public bool invisibility;
+        public float invisibilitytimer;
+        public int health40;
+        public int victories;
+        public bool dead = true;
+        public bool leftok = true;
+        public bool rightok = true;
+        public bool downok = true;
+        public bool upok = true;
+        public int currentFenlevex = 1;
+        public int originalhealth = 60;
+        public int originalammo = 60;
+        public flyingobject[] tangerine = new flyingobject[10];
+        public flyingobject[] baseball = new flyingobject[10];
+        public flyingobject[] driftingbaseball = new flyingobject[10];
+        public stationaryobject[] splotch = new stationaryobject[10];
+        public stationaryobject[] potatosplotch = new stationaryobject[10];
+        public flyingobject[] potato = new flyingobject[10];
+        public int throwingstage = 1;
+        public int currentorange = 1;
+        public int previousFenlevex = 1;
+        public int position = 1;
+        public bool tiebreaker = true;
+
+        public Ann(Texture2D loadedTexture)
+        {
+            timer = 0f;
+            timer2 = 0f;
+            timer3 = 0f;
+            interval = 150;
+            intervalthrowing = 150;
+            sprite = loadedTexture;
+            center = new Vector2(0, 0);
+            facing = true;
+            resting = true;
+            reading = false;
+        }
+
+
+
+
+    }
+}
