@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using Tangerine_Fight;
 namespace BrideLin
 {
     public partial class Game1 : Microsoft.Xna.Framework.Game
@@ -37,6 +36,7 @@ namespace BrideLin
             screen2 = Content.Load<Texture2D>(@"BGs\Menu BGs\screenshot 2c300");
             screen3 = Content.Load<Texture2D>(@"BGs\Menu BGs\screenshot 3c300");
             screen4 = Content.Load<Texture2D>(@"BGs\Menu BGs\screenshot 4c300");
+            Norvetro = Content.Load<Texture2D>(@"BGs\Menu BGs\Norvetro");
             round1 = Content.Load<Texture2D>(@"BGs\Menu BGs\round 1");
             round2 = Content.Load<Texture2D>(@"BGs\Menu BGs\round 2");
             round3 = Content.Load<Texture2D>(@"BGs\Menu BGs\round 3");

@@ -8,7 +8,6 @@ using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Media;
-using Microsoft.Xna.Framework.Net;
 using Microsoft.Xna.Framework.Storage;
 
 
@@ -39,7 +38,7 @@ protected override void Draw(GameTime gameTime)
 
 
 
-sb.Begin(SpriteBlendMode.AlphaBlend);
+sb.Begin(SpriteSortMode.Deferred, BlendState.AlphaBlend);
 
 
 

@@ -212,6 +212,7 @@ namespace BrideLin
 	Texture2D screen2;
 	Texture2D screen3;
 	Texture2D screen4;
+	Texture2D Norvetro;
 	Texture2D option;
 	Texture2D logo;
 	Texture2D copiersborder;
