@@ -214,6 +214,8 @@ namespace BrideLin
                 }
             }
 
+            // Draw copies these too; copied here as well, a press counts once even when a slow
+            // frame runs Update twice before Draw.
             for (int m = 1; m < 5; m++) oldstate[m] = padstate[m];
             oldhost = host;
 

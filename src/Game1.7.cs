@@ -194,7 +194,7 @@ namespace BrideLin
             if (podium == true)
             {
                 still = true;
-                if (press(host, oldhost, Buttons.Back) == true) { onefight = true; tomenu(); }
+                if (press(host, oldhost, Buttons.Back) == true) tomenu();
                 if (press(host, oldhost, Buttons.Start) == true) newfight();
             }
 
@@ -300,6 +300,7 @@ namespace BrideLin
                     if (winner > 0 && Fenlevex[winner].victories >= rounds)
                     {
                         podium = true;
+                        onefight = true;
                         quote = rand.Next(12);
                         yourule.Play();
                     }
@@ -342,7 +343,9 @@ namespace BrideLin
 
             if (waiting == true)
             {
-                if (f.currentFenlevex != 10 && endlevel == false) f.currentFenlevex = 2;
+                // waiting for the round; at its end only the thumbs-up shows
+                f.currentFenlevex = 2;
+                if (endlevel == true) f.currentFenlevex = 0;
                 f.squatting = false;
             }
 
@@ -449,7 +452,7 @@ namespace BrideLin
 
             //  the pose that Draw shows  //
 
-            if (waiting == false && f.currentFenlevex != 10)
+            if (waiting == false)
             {
                 f.currentFenlevex = 1;
                 if (f.tangerineammo > 0) f.currentFenlevex = 3;
