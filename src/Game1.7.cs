@@ -238,7 +238,6 @@ namespace BrideLin
                 round1on = false; round2on = false; round3on = false; round4on = false; finalroundon = false;
                 fighton = true;
                 round5wav.Play();
-                for (int m = 1; m < 5; m++) Fenlevex[m].currentFenlevex = 1;
             }
             if (fighton == true && leveltime > 2500) fighton = false;
 
@@ -321,7 +320,7 @@ namespace BrideLin
             Ann f = Fenlevex[p];
             GamePadState now = padstate[p];
             GamePadState before = oldstate[p];
-            int floor = (f.y - 68 + 86) / 172;
+            int floor = floorof(f.y);
 
             if (f.currentFenlevex == 10)
             {
@@ -427,7 +426,7 @@ namespace BrideLin
                 for (int q = 1; q < 5; q++)
                 {
                     Ann e = Fenlevex[q];
-                    if (q != p && f.punchhit == false && e.dead == false && e.currentFenlevex != 10 && (e.y - 68 + 86) / 172 == floor && new Rectangle(f.x + 20, f.y - f.Hermanjumpadjustment, 55, 110).Intersects(new Rectangle(e.x + 20, e.y - e.Hermanjumpadjustment, 55, 110)) == true)
+                    if (q != p && f.punchhit == false && e.dead == false && e.currentFenlevex != 10 && floorof(e.y) == floor && new Rectangle(f.x + 20, f.y - f.Hermanjumpadjustment, 55, 110).Intersects(new Rectangle(e.x + 20, e.y - e.Hermanjumpadjustment, 55, 110)) == true)
                     {
                         f.punchhit = true;
                         hurt(q, MathHelper.Max(15 + 5 * f.tips - 5 * e.shinguards, 2), kickhit);

@@ -75,18 +75,16 @@ namespace BrideLin
             potatoglow.dead = true;
         }
 
-        // A standing cabinet stops a walker, unless he is high in a jump or already in it.
+        // A standing cabinet stops a walker, unless he is high in a jump or already in one.
         bool blocked(Ann f, int nx)
         {
-            if (f.Hermanjumpadjustment > 50) return false;
-            Rectangle before = new Rectangle(f.x + 25, f.y, 45, 110);
-            Rectangle after = new Rectangle(nx + 25, f.y, 45, 110);
-            for (int k = 0; k < 13; k++)
-            {
-                Rectangle c = new Rectangle(cabinets[k].x, cabinets[k].y, 126, 110);
-                if (cabinets[k].x != 0 && cabinets[k].dead == false && after.Intersects(c) == true && before.Intersects(c) == false) return true;
-            }
-            return false;
+            return f.Hermanjumpadjustment <= 50 && cabinetat(new Rectangle(nx + 25, f.y, 45, 110)) == true && cabinetat(new Rectangle(f.x + 25, f.y, 45, 110)) == false;
+        }
+
+        // the floor (0 at the top, 3 at the bottom) that a fighter at y stands on
+        int floorof(int y)
+        {
+            return (y - 68 + 86) / 172;
         }
 
         bool cabinetat(Rectangle r)
@@ -222,7 +220,7 @@ namespace BrideLin
                 if (f.dead == false && f.currentFenlevex != 10)
                 {
                     Rectangle body = new Rectangle(f.x + 25, f.y - f.Hermanjumpadjustment, 45, 110);
-                    int floor = (f.y - 68 + 86) / 172;
+                    int floor = floorof(f.y);
 
                     for (int k = 1; k < 21; k++)
                     {
