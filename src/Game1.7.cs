@@ -173,6 +173,7 @@ namespace BrideLin
             endlevel = false;
             fighton = false;
             suddendeathon = false;
+            clock = originalclock;
             round1on = false; round2on = false; round3on = false; round4on = false; finalroundon = false;
             for (int m = 1; m < 5; m++) Fenlevex[m].dead = true;
         }

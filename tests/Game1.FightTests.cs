@@ -223,6 +223,9 @@ namespace BrideLin
             Assert.Equal(0, clock);
             Assert.Equal(1, Fenlevex[1].health);
             Until(() => suddendeathon == false);
+            Press(1, Buttons.Start);
+            Press(1, Buttons.Back);
+            Assert.Equal(2, clock);
         }
     }
 }
