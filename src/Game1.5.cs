@@ -66,7 +66,7 @@ namespace BrideLin
                         if (device != null && device.IsConnected)
                         {
                             // Open the file
-                            FileStream stream = File.Open(filename, FileMode.Create);
+                            using FileStream stream = File.Open(filename, FileMode.Create);
 
                             if (device != null && device.IsConnected)
                             {
@@ -124,7 +124,7 @@ namespace BrideLin
                             if (device != null && device.IsConnected)
                             {
                                 // Open the file
-                                FileStream stream = File.Open(filename, FileMode.Open, FileAccess.Read);
+                                using FileStream stream = File.Open(filename, FileMode.Open, FileAccess.Read);
 
                                 if (device != null && device.IsConnected)
                                 {
@@ -149,6 +149,7 @@ namespace BrideLin
 
                                             // Change game settings with saved data
                                             TCT = ld.TCT;
+                                            lastlevel = ld.level;
 
                                             mastermusic = ld.vol;
                                             masterefx = ld.efx;
@@ -211,7 +212,7 @@ namespace BrideLin
         private static void DoOpen(StorageDevice device)
         {
             // Open a storage container.
-            StorageContainer container = device.OpenContainer("StorageDemo");
+            using StorageContainer container = device.OpenContainer("StorageDemo");
 
             // Get the path of the save game.
             string filename = Path.Combine(container.Path, "demobinary.sav");
@@ -234,7 +235,7 @@ namespace BrideLin
         private static void DoCopy(StorageDevice device)
         {
             // Open a storage container.
-            StorageContainer container = device.OpenContainer("StorageDemo");
+            using StorageContainer container = device.OpenContainer("StorageDemo");
             // Get the path of the save game.
             string filename = Path.Combine(container.Path, "demobinary.sav");
 
@@ -252,7 +253,7 @@ namespace BrideLin
         private static void DoRename(StorageDevice device)
         {
             // Open a storage container.
-            StorageContainer container = device.OpenContainer("StorageDemo");
+            using StorageContainer container = device.OpenContainer("StorageDemo");
 
             // Get the path of the save game.
             string filename = Path.Combine(container.Path, "demobinary.sav");

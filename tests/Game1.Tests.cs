@@ -159,13 +159,15 @@ namespace BrideLin
             Press(1, Buttons.DPadDown);
             Press(1, Buttons.DPadDown);
             Assert.Equal(3, settings);
+            lastlevel = 2;
             Press(1, Buttons.RightShoulder);
             Assert.True(File.Exists(save));
 
             // a fresh start: no device yet, the settings as they were created
             device = null;
-            mastermusicsettings = 10; mastermusic = 1f; masterefxsettings = 10; masterefx = 1f;
+            mastermusicsettings = 10; mastermusic = 1f; masterefxsettings = 10; masterefx = 1f; lastlevel = 0;
             RunOneFrame();
+            Assert.Equal(2, lastlevel);
             Assert.Equal(8, mastermusicsettings);
             Assert.Equal(3, masterefxsettings);
             Assert.Equal(0.3f, SoundEffect.MasterVolume, 3);
