@@ -34,7 +34,6 @@ namespace BrideLin
             sprite = loadedTexture;
             timer = 0f;
             timer2 = 0f;
-            sprite = loadedTexture;
             center = new Vector2(0, 0);
         }
 
