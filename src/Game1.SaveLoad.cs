@@ -38,7 +38,7 @@ namespace BrideLin
 
             scd.stuff1 = 0;
             scd.stuff2 = 0;
-            scd.stuff2 = 0;
+            scd.stuff3 = 0;
 
             // A null or disconnected device makes this method return without writing anything.
             if (device != null && device.IsConnected)
