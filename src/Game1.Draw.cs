@@ -818,11 +818,11 @@ if (LEVEL == 4)
     for (int p = 1; p < 5; p++)
     {
 
-        int mm = 0;
-        if (p == 1) mm = player[1];
-        if (p == 2) mm = player[2];
-        if (p == 3) mm = player[3];
-        if (p == 4) mm = player[4];
+        int dopeFenlevexUniform = 0;
+        if (p == 1) dopeFenlevexUniform = player[1];
+        if (p == 2) dopeFenlevexUniform = player[2];
+        if (p == 3) dopeFenlevexUniform = player[3];
+        if (p == 4) dopeFenlevexUniform = player[4];
 
         
 
@@ -836,12 +836,12 @@ if (LEVEL == 4)
 
             if (endlevel == false && Fenlevex[p].falling == true && Fenlevex[p].currentFenlevex != 4 && Fenlevex[p].currentFenlevex !=5)
             {
-                sb.Draw(Hermanfalling[mm].sprite, Hermanfalling[p].destRect, Hermanfalling[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].fedora > 0) sb.Draw(Hermanfallingfedora[mm].sprite, Hermanfallingfedora[p].destRect, Hermanfallingfedora[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].shinguards > 0) sb.Draw(Hermanfallingshinguard[mm].sprite, Hermanfallingshinguard[p].destRect, Hermanfallingshinguard[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].tips > 0) sb.Draw(Hermanfallingtips[mm].sprite, Hermanfallingtips[p].destRect, Hermanfallingtips[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].trainers > 0) sb.Draw(Hermanfallingtrainers[mm].sprite, Hermanfallingtrainers[p].destRect, Hermanfallingtrainers[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].sunglasses == true) sb.Draw(Hermanfallingglasses[mm].sprite, Hermanfallingglasses[p].destRect, Hermanfallingglasses[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                sb.Draw(Hermanfalling[dopeFenlevexUniform].sprite, Hermanfalling[p].destRect, Hermanfalling[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].fedora > 0) sb.Draw(Hermanfallingfedora[dopeFenlevexUniform].sprite, Hermanfallingfedora[p].destRect, Hermanfallingfedora[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].shinguards > 0) sb.Draw(Hermanfallingshinguard[dopeFenlevexUniform].sprite, Hermanfallingshinguard[p].destRect, Hermanfallingshinguard[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].tips > 0) sb.Draw(Hermanfallingtips[dopeFenlevexUniform].sprite, Hermanfallingtips[p].destRect, Hermanfallingtips[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].trainers > 0) sb.Draw(Hermanfallingtrainers[dopeFenlevexUniform].sprite, Hermanfallingtrainers[p].destRect, Hermanfallingtrainers[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].sunglasses == true) sb.Draw(Hermanfallingglasses[dopeFenlevexUniform].sprite, Hermanfallingglasses[p].destRect, Hermanfallingglasses[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
             }
 
             //   tangerines   //
@@ -890,24 +890,24 @@ if (LEVEL == 4)
             
             if (endlevel == true && Fenlevex[p].facing == false)
             {
-                sb.Draw(Hermanthumb[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y, 95, 110), new Rectangle(0, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
-                if (Fenlevex[p].trainers > 0) sb.Draw(Hermantrainers[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 68, 95, 45), new Rectangle(0, 0, 95, 45), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
-                if (Fenlevex[p].fedora > 0) sb.Draw(Hermanfedora[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 14, 95, 60), new Rectangle(0, 0, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
-                if (Fenlevex[p].shinguards > 0) sb.Draw(Hermanshinguard[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 70, 95, 40), new Rectangle(0, 0, 95, 40), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
-                if (Fenlevex[p].tips > 0) sb.Draw(Hermantips[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 10 + 60, 95, 60), new Rectangle(0, 60, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
-                if (Fenlevex[p].sunglasses == true) sb.Draw(Hermandiggingglasses[mm].sprite, new Rectangle(Fenlevex[p].x + 15, Fenlevex[p].y - 8, 95, 110), new Rectangle(95 * 2, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
+                sb.Draw(Hermanthumb[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y, 95, 110), new Rectangle(0, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
+                if (Fenlevex[p].trainers > 0) sb.Draw(Hermantrainers[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 68, 95, 45), new Rectangle(0, 0, 95, 45), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
+                if (Fenlevex[p].fedora > 0) sb.Draw(Hermanfedora[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 14, 95, 60), new Rectangle(0, 0, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
+                if (Fenlevex[p].shinguards > 0) sb.Draw(Hermanshinguard[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 70, 95, 40), new Rectangle(0, 0, 95, 40), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
+                if (Fenlevex[p].tips > 0) sb.Draw(Hermantips[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 10 + 60, 95, 60), new Rectangle(0, 60, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
+                if (Fenlevex[p].sunglasses == true) sb.Draw(Hermandiggingglasses[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x + 15, Fenlevex[p].y - 8, 95, 110), new Rectangle(95 * 2, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.FlipHorizontally, 0);
                 if (Fenlevex[p].shieldon == 1) sb.Draw(bubble, new Rectangle(Fenlevex[p].x - 11, Fenlevex[p].y - 4, 96 + 25, 96 + 25), Color.White);
 
             }
 
             if (endlevel == true && Fenlevex[p].facing == true)
             {
-                sb.Draw(Hermanthumb[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y, 95, 110), new Rectangle(0, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].trainers > 0) sb.Draw(Hermantrainers[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 68, 95, 45), new Rectangle(0, 0, 95, 45), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].fedora > 0) sb.Draw(Hermanfedora[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 14, 95, 60), new Rectangle(0, 0, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].shinguards > 0) sb.Draw(Hermanshinguard[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 70, 95, 40), new Rectangle(0, 0, 95, 40), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].tips > 0) sb.Draw(Hermantips[mm].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 10 + 60, 95, 60), new Rectangle(0, 60, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
-                if (Fenlevex[p].sunglasses == true) sb.Draw(Hermandiggingglasses[mm].sprite, new Rectangle(Fenlevex[p].x - 15, Fenlevex[p].y - 8, 95, 110), new Rectangle(95 * 2, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                sb.Draw(Hermanthumb[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y, 95, 110), new Rectangle(0, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].trainers > 0) sb.Draw(Hermantrainers[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 68, 95, 45), new Rectangle(0, 0, 95, 45), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].fedora > 0) sb.Draw(Hermanfedora[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 14, 95, 60), new Rectangle(0, 0, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].shinguards > 0) sb.Draw(Hermanshinguard[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y + 70, 95, 40), new Rectangle(0, 0, 95, 40), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].tips > 0) sb.Draw(Hermantips[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x, Fenlevex[p].y - 10 + 60, 95, 60), new Rectangle(0, 60, 95, 60), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+                if (Fenlevex[p].sunglasses == true) sb.Draw(Hermandiggingglasses[dopeFenlevexUniform].sprite, new Rectangle(Fenlevex[p].x - 15, Fenlevex[p].y - 8, 95, 110), new Rectangle(95 * 2, 0, 95, 110), Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
                 if (Fenlevex[p].shieldon == 1) sb.Draw(bubble, new Rectangle(Fenlevex[p].x-11, Fenlevex[p].y-4, 96 + 25, 96 + 25), Color.White);
             }
 
@@ -919,14 +919,14 @@ if (LEVEL == 4)
 
 
                 if (Fenlevex[p].shieldon == 1 && endlevel == false && Fenlevex[p].Hermanjumpadjustment == 0 && Fenlevex[p].currentFenlevex != 6 && Fenlevex[p].currentFenlevex != 10) sb.Draw(bubble, new Rectangle(Fenlevex[p].x - 11, Fenlevex[p].y - 4, 96 + 25, 96 + 25), Color.White);
-                if (Fenlevex[p].shieldon == 1 && Fenlevex[p].Hermanjumpadjustment > 0 && Fenlevex[p].currentFenlevex != 6 && Fenlevex[p].currentFenlevex != 10) sb.Draw(bubble, new Rectangle(Fenlevex[p].x - 11, (int)(Fenlevex[p].y - 4 - Fenlevex[p].Hermanjumpadjustment + 20), 96 + 25, 96 + 25), Color.White);
+                if (Fenlevex[p].shieldon == 1 && Fenlevex[p].Hermanjumpadjustment > 0 && Fenlevex[p].currentFenlevex != 6 && Fenlevex[p].currentFenlevex != 10) sb.Draw(bubble, new Rectangle(Fenlevex[p].x - 11, Fenlevex[p].y - 4 - Fenlevex[p].Hermanjumpadjustment + 20, 96 + 25, 96 + 25), Color.White);
                 if (Fenlevex[p].shieldon == 1 && Fenlevex[p].currentFenlevex == 6 && Fenlevex[p].currentFenlevex != 10) sb.Draw(bubble, new Rectangle(Fenlevex[p].currentladderX - 40, Fenlevex[p].y - 4, 96 + 25, 96 + 25), Color.White);
                 
         }
 
         //  FENLEVEX ANGEL going to heaven  //
 
-        if (Fenlevex[p].currentFenlevex == 10) sb.Draw(Hermanangel[mm].sprite, Hermanangel[p].destRect, Hermanangel[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
+        if (Fenlevex[p].currentFenlevex == 10) sb.Draw(Hermanangel[dopeFenlevexUniform].sprite, Hermanangel[p].destRect, Hermanangel[p].sourceRect, Color.White, 0, Fenlevex[p].center, SpriteEffects.None, 0);
         
     }
 }
