@@ -252,19 +252,19 @@ namespace BrideLin
                         if (package[k].dead == false && body.Intersects(package[k].destRect) == true)
                         {
                             package[k].dead = true;
-                            int g = rand.Next(6);
-                            if (ammoup == 1) g = rand.Next(7);
-                            int u = rand.Next(4);
-                            if (g == 0 && u == 0) { f.fedora += 1; fedora.Play(); }
-                            if (g == 0 && u == 1) { f.shinguards += 1; shinguards.Play(); }
-                            if (g == 0 && u == 2) { f.tips += 1; steel.Play(); }
-                            if (g == 0 && u == 3) { f.trainers += 1; shoes.Play(); }
-                            if (g == 1) { f.shield += 1; shield.Play(); }
-                            if (g == 2) { f.yespotato = true; f.fastball = false; f.potatotimer = 10000; potatoes.Play(); }
-                            if (g == 3) { f.fastball = true; f.yespotato = false; f.fastballtimer = 10000; majorleague.Play(); }
-                            if (g == 4) { f.invisibility = true; f.invisibilitytimer = 8000; invisible.Play(); }
-                            if (g == 5) nothing.Play();
-                            if (g == 6) { f.tangerineammo += 30; powerful.Play(); }
+                            int gift = rand.Next(6);
+                            if (ammoup == 1) gift = rand.Next(7);
+                            int upgrade = rand.Next(4);
+                            if (gift == 0 && upgrade == 0) { f.fedora += 1; fedora.Play(); }
+                            if (gift == 0 && upgrade == 1) { f.shinguards += 1; shinguards.Play(); }
+                            if (gift == 0 && upgrade == 2) { f.tips += 1; steel.Play(); }
+                            if (gift == 0 && upgrade == 3) { f.trainers += 1; shoes.Play(); }
+                            if (gift == 1) { f.shield += 1; shield.Play(); }
+                            if (gift == 2) { f.yespotato = true; f.fastball = false; f.potatotimer = 10000; potatoes.Play(); }
+                            if (gift == 3) { f.fastball = true; f.yespotato = false; f.fastballtimer = 10000; majorleague.Play(); }
+                            if (gift == 4) { f.invisibility = true; f.invisibilitytimer = 8000; invisible.Play(); }
+                            if (gift == 5) nothing.Play();
+                            if (gift == 6) { f.tangerineammo += 30; powerful.Play(); }
                         }
                     }
 
