@@ -1,4 +1,4 @@
-// The arena of the fight (J6): ladders, pits, cabinets, tables, packages and the shield.
+// The arena of the fight: ladders, pits, cabinets, tables, packages and the shield.
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -7,7 +7,7 @@ namespace BrideLin
     public partial class Game1
     {
         [Fact]
-        public void J6_arena_climb_a_ladder_dig_a_pit_fall_onto_a_cabinet_and_take_ammo_from_a_table()
+        public void Arena_climb_a_ladder_dig_a_pit_fall_onto_a_cabinet_and_take_ammo_from_a_table()
         {
             ToFight(2);
             Fenlevex[1].x = 300 - 28;
@@ -41,7 +41,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_arena_cabinets_stop_walkers_and_tangerines()
+        public void Arena_cabinets_stop_walkers_and_tangerines()
         {
             ToFight(2);
             Fenlevex[1].y = 68 + 172;
@@ -57,7 +57,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_arena_the_shield_takes_one_hit_then_pops()
+        public void Arena_the_shield_takes_one_hit_then_pops()
         {
             ToFight(2);
             Beside(300);
@@ -75,7 +75,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_arena_options_switched_off_leave_their_tables_and_packages_away()
+        public void Arena_options_switched_off_leave_their_tables_and_packages_away()
         {
             ToMenu(2);
             healthup = 0;

@@ -1,4 +1,5 @@
-// Fight setup (J5) and the fight (J6), driven through Game1's own Update.
+// Fight setup and the fight, driven through Game1's own Update.
+using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -33,7 +34,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J5_the_setup_shows_in_the_fighters_and_start_begins_the_fight()
+        public void The_setup_shows_in_the_fighters_and_start_begins_the_fight()
         {
             ToMenu(2);
             Press(1, Buttons.A);
@@ -72,7 +73,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J5_back_returns_to_the_menu_and_one_controller_is_training()
+        public void Back_returns_to_the_menu_and_one_controller_is_training()
         {
             ToMenu(1);
             Press(1, Buttons.A);
@@ -88,7 +89,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_a_thrown_tangerine_takes_health_from_the_fighter_it_reaches()
+        public void A_thrown_tangerine_takes_health_from_the_fighter_it_reaches()
         {
             ToFight(2);
             Beside(300);
@@ -100,11 +101,11 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_throwing_rules_ducking_no_ammo_and_the_fedora()
+        public void Throwing_rules_ducking_no_ammo_and_the_fedora()
         {
             ToFight(2);
             Beside(300);
-            KeyboardPad.held[1] = new GamePadState(Microsoft.Xna.Framework.Vector2.Zero, Microsoft.Xna.Framework.Vector2.Zero, 0, 0, Buttons.RightShoulder);
+            KeyboardPad.held[1] = new GamePadState(Vector2.Zero, Vector2.Zero, 0, 0, Buttons.RightShoulder);
             Throw();
             Assert.Equal(60, Fenlevex[2].health);
             Assert.False(Fenlevex[1].splotch[1].dead);
@@ -124,7 +125,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_a_jump_kicks_once_with_tips_adding_and_shinguards_taking_off()
+        public void A_jump_kicks_once_with_tips_adding_and_shinguards_taking_off()
         {
             ToFight(2);
             Beside(90);
@@ -138,7 +139,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_a_kill_wins_the_round_and_the_next_starts_with_full_health()
+        public void A_kill_wins_the_round_and_the_next_starts_with_full_health()
         {
             rounds = 2;
             ToFight(2);
@@ -158,7 +159,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_the_winning_round_opens_the_podium_and_back_returns_to_more_fight()
+        public void The_winning_round_opens_the_podium_and_back_returns_to_more_fight()
         {
             ToFight(2);
             Assert.True(finalroundon == false && round1on == false);
@@ -181,7 +182,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_pause_and_quit_hold_the_fight_and_return_to_the_menu()
+        public void Pause_and_quit_hold_the_fight_and_return_to_the_menu()
         {
             ToFight(2);
             Press(2, Buttons.Start);
@@ -213,7 +214,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J6_the_clock_counts_down_to_sudden_death()
+        public void The_clock_counts_down_to_sudden_death()
         {
             clockon = 1;
             originalclock = 2;

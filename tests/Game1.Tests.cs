@@ -60,7 +60,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J1_starts_loads_every_asset_and_draws_the_logo()
+        public void Starts_loads_every_asset_and_draws_the_logo()
         {
             Begin(2);
             Assert.Equal(31, LEVEL);
@@ -73,7 +73,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J1_the_controller_that_presses_start_or_A_becomes_host_and_opens_the_menu()
+        public void The_controller_that_presses_start_or_A_becomes_host_and_opens_the_menu()
         {
             Begin(2);
             Press(2, Buttons.A);
@@ -85,7 +85,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J2_each_menu_item_opens_its_screen_and_RB_returns()
+        public void Each_menu_item_opens_its_screen_and_RB_returns()
         {
             ToMenu(1);
             Press(1, Buttons.DPadDown);
@@ -121,7 +121,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J2_the_menu_follows_the_host_only()
+        public void The_menu_follows_the_host_only()
         {
             ToMenu(2);
             Press(2, Buttons.DPadDown);
@@ -132,7 +132,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J3_volumes_apply_are_saved_and_restored_at_the_next_start()
+        public void Volumes_apply_are_saved_and_restored_at_the_next_start()
         {
             ToMenu(1);
             string save = Path.Combine(device.OpenContainer("Fenlevex save game").Path, "savegame.sav");
@@ -175,7 +175,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J7_a_broken_save_leaves_the_settings_as_they_are()
+        public void A_broken_save_leaves_the_settings_as_they_are()
         {
             ToMenu(1);
             string save = Path.Combine(device.OpenContainer("Fenlevex save game").Path, "savegame.sav");
@@ -191,7 +191,7 @@ namespace BrideLin
         }
 
         [Fact]
-        public void J4_quit_in_trial_shows_the_buy_screen_then_the_sign_in_box_and_X_returns()
+        public void Quit_in_trial_shows_the_buy_screen_then_the_sign_in_box_and_X_returns()
         {
             ToMenu(1);
             Press(1, Buttons.DPadUp);
