@@ -16,10 +16,12 @@ namespace BrideLin
 {
     public partial class Game1
     {
-        // The storage device's folder, for the tests only.
+        // The storage device's folder, for the tests only; each run starts with no save left by the last.
         static Game1()
         {
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "fenlevex-tests"));
+            string data = Path.Combine(Path.GetTempPath(), "fenlevex-tests");
+            if (Directory.Exists(data)) Directory.Delete(data, true);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
         }
 
         // Controllers 1..connected are plugged in and hold nothing; the game starts at its logo.
